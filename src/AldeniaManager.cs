@@ -1,0 +1,6 @@
+public class AldeniaManager
+{
+    public static AldeniaManager instance = new AldeniaManager();
+
+    public LogSender logSender = new LogSender();
+}
