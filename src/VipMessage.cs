@@ -107,7 +107,7 @@ public class VipMessage : IPayData, IItemData {
 
     public bool isGet()
     {
-        return level <= Iitem.Count;
+        return level <= Iitem.Level;
     }
 
     public int getRebornMaxCount() {

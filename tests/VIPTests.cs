@@ -87,6 +87,8 @@ public class VIPTests
         Assert.Equal(1, ItemManager.instance.GetItem(ItemID.PropVIP1).Count);
         Assert.Equal(2, VIPManager.getVipLevel());
         Assert.Same(VIPManager.getMessage(2), VIPManager.getMessage(-1));
+        Assert.True(new VipMessage { level = 2 }.isGet());
+        Assert.False(new VipMessage { level = 3 }.isGet());
         Assert.Contains("SaveIntentPayInfo reason=BuyVIP payId=803 level=2", LogSender.logs[0]);
 
         VIPPayManager.Pay1(1, ok => { });
