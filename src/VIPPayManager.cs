@@ -10,8 +10,8 @@ public class VIPPayManager
         callback = cb;
         level = lv;
 
-        LogSender.SaveIntentPayInfo( PayReason.BuyVIP, (int)803, level, -1, PayPos.VIP界面, "");
-        PaymentManager.instance.StartBuyItem(-1, (int)803, level, OnBuyResult1);
+        LogSender.SaveIntentPayInfo( PayReason.BuyVIP, 803, level, -1, PayPos.VIP界面, "");
+        PaymentManager.instance.StartBuyItem(-1, 803, level, OnBuyResult1);
     }
 
     public static void OnBuyResult1(bool result, int param1, int param2)

@@ -7,8 +7,7 @@ using UnityEngine;
 public class VIPPurchaseUI : MonoBehaviour {
 	public const string Name = "VIPPurchasePanel";
 
-	private string vipName
-	;
+	private string vipName;
 	public Text message;
 	public Text labVipName;
 

@@ -19,9 +19,7 @@ public class VipMessage : IPayData, IItemData {
 
     public List<Item> getRewards()
     {
-        string str = rewards;
-
-        string[] items_arr = str.Split(',');
+        string[] items_arr = rewards.Split(',');
         int length = items_arr.Length;
 
         List<Item> list = new List<Item>();
@@ -30,7 +28,7 @@ public class VipMessage : IPayData, IItemData {
             string itemInfo = items_arr[i];
             string[] subInfo = itemInfo.Split('_');
 
-            int itemId = -1, itemCount = -1; ;
+            int itemId = -1, itemCount = -1;
             int.TryParse(subInfo[0], out itemId);
             int.TryParse(subInfo[1], out itemCount);
 
@@ -52,7 +50,7 @@ public class VipMessage : IPayData, IItemData {
         {
             if (_item == null)
             {
-                _item = ItemManager.instance.GetItem(803);
+                _item = ItemManager.instance.GetItem(ItemID.PropVIP1);
             }
             return _item;
         }
