@@ -29,5 +29,5 @@ public interface IPayData
 
 public interface IItemData
 {
-    Item Iitem { get; }
+    Item Item { get; }
 }

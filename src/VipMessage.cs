@@ -44,7 +44,7 @@ public class VipMessage : IPayData, IItemData {
 
     }
 
-    public Item Iitem
+    public Item Item
     {
         get
         {
@@ -105,7 +105,7 @@ public class VipMessage : IPayData, IItemData {
 
     public bool isGet()
     {
-        return level <= Iitem.Level;
+        return level <= Item.Level;
     }
 
     public int getRebornMaxCount() {
