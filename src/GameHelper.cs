@@ -1,12 +1,12 @@
 public class GameHelper
 {
-    public static void ShowPanelPoor(UIManager ui, string name, int depth)
+    public static void ShowPanelPool(UIManager ui, string name, int depth)
     {
         ui.panels[name].SetActive(true);
         ui.depths[name] = depth;
     }
 
-    public static void HidePanelPoor(UIManager ui, string name, bool destroy)
+    public static void HidePanelPool(UIManager ui, string name, bool destroy)
     {
         ui.panels[name].SetActive(false);
         ui.depths.Remove(name);

@@ -19,7 +19,7 @@ public class VIPPurchaseUI : MonoBehaviour {
 		{
 			depth = UIManager.instance.GetTopPanelZ() + 500;
 		}
-		GameHelper.ShowPanelPoor(UIManager.instance, Name, depth);
+		GameHelper.ShowPanelPool(UIManager.instance, Name, depth);
 		instance.ShowPage(vipName);
 	}
 
@@ -40,7 +40,7 @@ public class VIPPurchaseUI : MonoBehaviour {
 
 	public void OnClickCloseButton()
 	{
-		GameHelper.HidePanelPoor(UIManager.instance, Name, false);
+		GameHelper.HidePanelPool(UIManager.instance, Name, false);
 	}
 
 	public void OnClickPurchaseVIPButton()
@@ -55,7 +55,7 @@ public class VIPPurchaseUI : MonoBehaviour {
     {
         if (isOK)
         {
-            GameHelper.HidePanelPoor(UIManager.instance, Name, false);
+            GameHelper.HidePanelPool(UIManager.instance, Name, false);
         }
     }
 

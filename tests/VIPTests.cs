@@ -29,7 +29,7 @@ public class VIPTests
     public void ShowAboveTopPanelThenClose()
     {
         UIManager.instance.panels["Other"] = new GameObject("Other");
-        GameHelper.ShowPanelPoor(UIManager.instance, "Other", 300);
+        GameHelper.ShowPanelPool(UIManager.instance, "Other", 300);
 
         VIPPurchaseUI.Show("钻石VIP");
 
