@@ -18,5 +18,5 @@ Console.WriteLine("购买后面板显示: " + panel.activeSelf);
 ui.OnClickCloseButton();
 Console.WriteLine("关闭后面板显示: " + panel.activeSelf);
 
-VIPPayManager.Pay1(int.Parse(args[1]), ok => Console.WriteLine("Pay1 结果: " + ok));
+VIPPayManager.Pay(int.Parse(args[1]), ok => Console.WriteLine("Pay 结果: " + ok));
 Console.WriteLine("VIP等级: " + VIPManager.getVipLevel());

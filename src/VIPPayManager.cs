@@ -5,16 +5,16 @@ public class VIPPayManager
     private static int level = -1;
 
     public static string m_vipInfoString = "";
-    public static void Pay1( int lv, CallBack_Void_B cb)
+    public static void Pay( int lv, CallBack_Void_B cb)
     {
         callback = cb;
         level = lv;
 
         LogSender.SaveIntentPayInfo( PayReason.BuyVIP, 803, level, -1, PayPos.VIP界面, "");
-        PaymentManager.instance.StartBuyItem(-1, 803, level, OnBuyResult1);
+        PaymentManager.instance.StartBuyItem(-1, 803, level, OnBuyResult);
     }
 
-    public static void OnBuyResult1(bool result, int param1, int param2)
+    public static void OnBuyResult(bool result, int param1, int param2)
     {
         if(result)
         {

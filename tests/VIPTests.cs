@@ -64,11 +64,11 @@ public class VIPTests
     }
 
     [Fact]
-    public void Pay1Unpaid()
+    public void PayUnpaid()
     {
         bool? result = null;
 
-        VIPPayManager.Pay1(2, ok => result = ok);
+        VIPPayManager.Pay(2, ok => result = ok);
 
         Assert.Equal("购买VIP失败！", UIManager.instance.alertTip);
         Assert.False(result);
@@ -76,12 +76,12 @@ public class VIPTests
     }
 
     [Fact]
-    public void Pay1PaidKeepsHighestLevel()
+    public void PayPaidKeepsHighestLevel()
     {
         PaymentManager.instance.paid = true;
         string seen = null;
 
-        VIPPayManager.Pay1(2, ok => seen = ok + " " + VIPPayManager.m_vipInfoString);
+        VIPPayManager.Pay(2, ok => seen = ok + " " + VIPPayManager.m_vipInfoString);
 
         Assert.Equal("True 恭喜您已经升级为：钻石VIP!\n", seen);
         Assert.Equal(1, ItemManager.instance.GetItem(ItemID.PropVIP1).Count);
@@ -91,7 +91,7 @@ public class VIPTests
         Assert.False(new VipMessage { level = 3 }.isGet());
         Assert.Contains("SaveIntentPayInfo reason=BuyVIP payId=803 level=2", LogSender.logs[0]);
 
-        VIPPayManager.Pay1(1, ok => { });
+        VIPPayManager.Pay(1, ok => { });
 
         Assert.Equal(2, VIPManager.getVipLevel());
         Assert.Equal(1, ItemManager.instance.GetItem(ItemID.PropVIP1).Count);
