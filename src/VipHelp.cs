@@ -8,12 +8,12 @@ using UnityEngine.UI;
         public static  List<Item> changeStringToItems(string str)
         {
             List<Item> list = new List<Item>();
-            string[] arrA = str.Split(',');
+            string[] itemInfos = str.Split(',');
 
-            foreach (string i in arrA)
+            foreach (string itemInfo in itemInfos)
             {
-                string[] arrB = i.Split('_');
-                Item item = ItemManager.instance.CloneItem(int.Parse(arrB[0]), int.Parse(arrB[1]));
+                string[] subInfo = itemInfo.Split('_');
+                Item item = ItemManager.instance.CloneItem(int.Parse(subInfo[0]), int.Parse(subInfo[1]));
                 list.Add(item);
             }
 
@@ -31,7 +31,7 @@ using UnityEngine.UI;
 
         public static System.DateTime getToday()
         {
-            System.DateTime temp = System.DateTime.Now;
-            return new System.DateTime(temp.Year,temp.Month,temp.Day);
+            System.DateTime now = System.DateTime.Now;
+            return new System.DateTime(now.Year,now.Month,now.Day);
         }
     }
