@@ -45,9 +45,9 @@ public class VIPPurchaseUI : MonoBehaviour {
 
 	public void OnClickPurchaseVIPButton()
 	{
-        VipMessage message = VIPManager.getMessage(-1);
+        VipMessage vipMessage = VIPManager.getMessage(-1);
 
-        GameHelper.dealPay(message, DealReason.Discuss, PayPosCustom.VIP界面, OnPayResult);
+        GameHelper.dealPay(vipMessage, DealReason.Discuss, PayPosCustom.VIP界面, OnPayResult);
 
 	}
 
